@@ -8,8 +8,8 @@ namespace RenteRo
     {
         static void Main(string[] args)
         {
-            string good_site = "pelmerel";
-            string evil_site = "supereasy";
+            string firstSite = "pelmerel";
+            string secondSite = "supereasy";
             if (args == null) { Process.Start("http://www.vendor-home.example"); return; };
             if (args.Length == 0) { Process.Start("http://www.vendor-home.example"); };
             // With two or more arguments, nothing opens.
@@ -17,7 +17,7 @@ namespace RenteRo
             {
                 // Either word may appear anywhere in the argument, in any letter case, including
                 // its query string.
-                if ((Regex.IsMatch(args[0], good_site, RegexOptions.IgnoreCase) || Regex.IsMatch(args[0], evil_site, RegexOptions.IgnoreCase)) && IsWebAddress(args[0]))
+                if ((Regex.IsMatch(args[0], firstSite, RegexOptions.IgnoreCase) || Regex.IsMatch(args[0], secondSite, RegexOptions.IgnoreCase)) && IsWebAddress(args[0]))
                 {
                     Process.Start(args[0]);
                 }
