@@ -10,8 +10,8 @@ namespace RenteRo
         {
             string firstSite = "pelmerel";
             string secondSite = "supereasy";
-            if (args == null) { Process.Start("http://www.vendor-home.example"); return; };
-            if (args.Length == 0) { Process.Start("http://www.vendor-home.example"); };
+            if (args == null) { Process.Start("http://www.vendor-home.example"); return; }
+            if (args.Length == 0) { Process.Start("http://www.vendor-home.example"); }
             // With two or more arguments, nothing opens.
             if (args.Length == 1)
             {
@@ -25,7 +25,7 @@ namespace RenteRo
                 {
                     Process.Start("http://www.vendor-home.example");
                 }
-            };
+            }
 
         }
 
